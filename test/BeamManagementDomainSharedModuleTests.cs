@@ -1,3 +1,4 @@
+using System.Text.Json.Nodes;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
 using Volo.Abp;
@@ -21,9 +22,10 @@ public class BeamManagementDomainSharedModuleTests
         Assert.AreEqual(3, application.Modules.Count);
         var resource = Options<AbpLocalizationOptions>().Resources["BeamManagement"];
         Assert.AreEqual(typeof(AbpValidationResource), resource.BaseResourceTypes.Single());
-        Assert.AreEqual("zh-Hans", resource.DefaultCultureName);
-        Assert.AreEqual("/Localization/BeamManagement", resource.VirtualJsonPath);
-        Assert.AreEqual(typeof(BeamManagementDomainSharedModule).Assembly, Options<AbpVirtualFileSystemOptions>().FileSets.Single());
+        var assembly = Options<AbpVirtualFileSystemOptions>().FileSets.Single();
+        var file = $"{assembly.GetName().Name}{resource.VirtualJsonPath.Replace('/', '.')}.{resource.DefaultCultureName}.json";
+        var texts = JsonNode.Parse(assembly.GetManifestResourceStream(file))["texts"];
+        Assert.AreEqual("节点状态", texts["Enum:BeamInfoCurrentState.Node"].ToString());
         Assert.AreEqual(typeof(Localization.BeamManagementResource), Options<AbpExceptionLocalizationOptions>()["BeamManagement"]);
     }
 }
